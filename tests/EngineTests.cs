@@ -6,6 +6,6 @@ public class EngineTests
     public void UnsetIsV6AndValuesRunInListedOrder()
     {
         Assert.Equal(Engine.V6, default(Engine));
-        Assert.Equal(new[] { Engine.V6, Engine.V8, Engine.V12 }, (Engine[])System.Enum.GetValues(typeof(Engine)));
+        Assert.Equal(new[] { 0, 1, 2 }, new[] { (int)Engine.V6, (int)Engine.V8, (int)Engine.V12 });
     }
 }
